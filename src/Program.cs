@@ -1,0 +1,13 @@
+using System;
+
+namespace TraceArinc
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            ClassTraceArinc.LanceApplication();
+        }
+    }
+}
