@@ -81,11 +81,11 @@ namespace TraceArinc
 		/// <summary>
 		/// Diff is stored as given, not derived from DebutTimer or FinTImer here.
 		/// </summary>
-		private TimeSpan ffDiff;
+		private TimeSpan fDiff;
 		public TimeSpan Diff
 		{
-			get { return ffDiff; }
-			set { ffDiff = value; }
+			get { return fDiff; }
+			set { fDiff = value; }
 		}
 		private string fSDI;
 		public string SDI
